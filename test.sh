@@ -9,7 +9,7 @@ has() { for x in "${@:2}"; do grep -qF -- "$x" <<<"$1" || return 1; done; }
 v() { sed -n "s/.*id=\"$1\" value=\"\([^\"]*\)\".*/\1/p" <<<"$g"; }
 g=$(curl -s --retry 30 --retry-connrefused --retry-delay 2 $u)
 form() { has "$g" id=\"{form1,uiName,uiDropDown,uiButton,uiPostbackOutput}\" '<textarea' &&
-    [ $(grep -c 'type="radio" name="uiRadio"' <<<"$g") = 4 ] && ! grep -q Postback <<<"$g"; }
+    [ $(grep -c 'type="radio" name="uiRadio"' <<<"$g") = 4 ] && ! grep -q 'Postback content' <<<"$g"; }
 t form
 b=$(curl -s $u -d uiName=Ann -d uiRadio=uiRadio2 -d uiText=Hi -d uiDropDown=Two -d uiButton=Post \
     --data-urlencode __VIEWSTATE=$(v __VIEWSTATE) --data-urlencode __EVENTVALIDATION=$(v __EVENTVALIDATION))
