@@ -18,8 +18,7 @@ namespace WebServerControls
 
                 for (int x = 0; x < bytes.Length; x++)
                 {
-                    byte aByte = bytes[x];
-                    this.uiPostbackOutput.InnerHtml += HttpUtility.HtmlEncode(((char)aByte).ToString());
+                    this.uiPostbackOutput.InnerHtml += HttpUtility.HtmlEncode(((char)bytes[x]).ToString());
                 }
 
                 this.uiPostbackOutput.InnerHtml += "</div>";
